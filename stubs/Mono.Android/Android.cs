@@ -1,0 +1,172 @@
+// Stand-in for Mono.Android's Android.App, Android.Content, Android.OS, Android.Net, Android.Webkit and Org.Json
+// (stubs/, see README.md): the framework types the binding passes along, each its own Java object. Activity records
+// what a flow starts; Parcel holds what is written and gives it back in order; JSONObject parses and writes JSON.
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using Android.Runtime;
+using StandIn;
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object {
+		protected Context () { }
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Context ApplicationContext => this;
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		public Intent () { }
+	}
+
+	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
+	public class ContentResolver : Java.Lang.Object {
+		public ContentResolver () { }
+	}
+}
+
+namespace Android.App {
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context {
+		public Activity () { }
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>The stand-in's fragment manager: fragments added to this activity, by tag.</summary>
+		internal readonly Dictionary<string, object> Fragments = new Dictionary<string, object> ();
+	}
+
+	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
+	public class Fragment : Java.Lang.Object {
+		public Fragment () { }
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.OS {
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	[Register ("android/os/Parcelable", "", "")]
+	public interface IParcelable : IJavaObject {
+		int DescribeContents ();
+		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "")]
+	public interface IParcelableCreator : IJavaObject {
+		Java.Lang.Object CreateFromParcel (Parcel source);
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object {
+		readonly List<object> values = new List<object> ();
+		int position;
+
+		Parcel () { }
+
+		public static Parcel Obtain () => new Parcel ();
+
+		public void SetDataPosition (int pos) => position = pos;
+
+		/// <summary>Java-side writeValue: appends a value.</summary>
+		internal void Write (object value) => values.Add (value);
+
+		/// <summary>Java-side readValue: the next value written.</summary>
+		internal object Read ()
+		{
+			if (position >= values.Count)
+				throw new Java.Lang.RuntimeException ("Parcel: read past the end of the data");
+			return values [position++];
+		}
+	}
+}
+
+namespace Android.Net {
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public class Uri : Java.Lang.Object {
+		readonly string text;
+		Uri (string text) { this.text = text; }
+		public static Uri Parse (string uriString) => new Uri (uriString);
+		public override string ToString () => text;
+	}
+}
+
+namespace Android.Webkit {
+	[Register ("android/webkit/WebChromeClient", DoNotGenerateAcw = true)]
+	public class WebChromeClient : Java.Lang.Object {
+		public WebChromeClient () { }
+		protected WebChromeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Org.Json {
+	[Register ("org/json/JSONException", DoNotGenerateAcw = true)]
+	public class JSONException : Java.Lang.Exception { public JSONException (string message) : base (message) { } }
+
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object {
+		internal readonly JsonObject Node;
+
+		public JSONObject () { Node = new JsonObject (); }
+
+		public JSONObject (string json)
+		{
+			try {
+				Node = JsonNode.Parse (json ?? "") as JsonObject;
+			} catch (JsonException e) {
+				throw new JSONException (e.Message);
+			}
+			if (Node == null)
+				throw new JSONException ("Value " + json + " cannot be converted to JSONObject");
+		}
+
+		internal JSONObject (JsonObject node) { Node = node; }
+
+		public bool Has (string name) => Node.ContainsKey (name) && Node [name] != null;
+
+		public string OptString (string name, string fallback = "")
+			=> Node [name] is JsonValue v ? (v.TryGetValue (out string s) ? s : v.ToJsonString ()) : fallback;
+
+		public string GetString (string name) => Has (name) ? OptString (name) : throw Missing (name);
+
+		public bool OptBoolean (string name, bool fallback = false)
+			=> Node [name] is JsonValue v && v.TryGetValue (out bool b) ? b : fallback;
+
+		public int OptInt (string name, int fallback = 0)
+			=> Node [name] is JsonValue v && v.TryGetValue (out int i) ? i : fallback;
+
+		public JSONObject OptJSONObject (string name) => Node [name] is JsonObject o ? new JSONObject (o) : null;
+
+		public JSONObject GetJSONObject (string name) => OptJSONObject (name) ?? throw Missing (name);
+
+		/// <summary>The array under a name, its items as strings, JSONObjects or numbers (null when absent).</summary>
+		internal List<object> OptArray (string name)
+		{
+			if (!(Node [name] is JsonArray a))
+				return null;
+			var list = new List<object> ();
+			foreach (var item in a)
+				list.Add (item is JsonObject o ? new JSONObject (o) : item is JsonValue v && v.TryGetValue (out string s) ? s : (object) item?.GetValue<int> ());
+			return list;
+		}
+
+		public JSONObject Put (string name, string value) { Node [name] = value; return this; }
+		public JSONObject Put (string name, bool value) { Node [name] = value; return this; }
+		public JSONObject Put (string name, int value) { Node [name] = value; return this; }
+		public JSONObject Put (string name, JSONObject value) { Node [name] = value?.Node.DeepClone (); return this; }
+
+		internal JSONObject PutArray (string name, IEnumerable<string> items)
+		{
+			var a = new JsonArray ();
+			foreach (var i in items)
+				a.Add (i);
+			Node [name] = a;
+			return this;
+		}
+
+		static JSONException Missing (string name) => new JSONException ("No value for " + name);
+
+		public override string ToString () => Node.ToJsonString ();
+	}
+}
