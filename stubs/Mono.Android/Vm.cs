@@ -491,3 +491,15 @@ namespace StandIn {
 		}
 	}
 }
+
+namespace StandIn {
+	/// <summary>A Java-side Parcelable.Creator: makes the Java object again from what its writeToParcel wrote.</summary>
+	public sealed class Creator : Java.Lang.Object, Android.OS.IParcelableCreator {
+		readonly Func<Android.OS.Parcel, object> create;
+
+		public Creator (Func<Android.OS.Parcel, object> create) { this.create = create; }
+
+		public Java.Lang.Object CreateFromParcel (Android.OS.Parcel source)
+			=> (Java.Lang.Object) Vm.GetObject (Vm.Ref (create (source)), JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Object));
+	}
+}
