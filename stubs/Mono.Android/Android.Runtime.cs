@@ -166,6 +166,13 @@ namespace Android.Runtime {
 	}
 }
 
+namespace Android.Runtime {
+	public class JavaCollection<T> {
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaList<T>.ToLocalJniHandle (items == null ? null : new List<T> (items));
+	}
+}
+
 namespace java.util {
 	/// <summary>Java-side java.util.ArrayList (and the List and Collection it stands for).</summary>
 	public class ArrayList : List<object> {
