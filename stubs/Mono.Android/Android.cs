@@ -14,16 +14,44 @@ namespace Android.Content {
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Context ApplicationContext => this;
+		public virtual ContentResolver ContentResolver { get; } = new ContentResolver ();
+
+		/// <summary>The stand-in device's installed apps, by package name: none unless a test installs one.</summary>
+		public ISet<string> InstalledPackages { get; } = new HashSet<string> ();
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object {
+		public const string ActionView = "android.intent.action.VIEW";
+		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
+
 		public Intent () { }
+		public Intent (string action) { Action = action; }
+
+		public string Action { get; set; }
+		public Android.Net.Uri Data { get; private set; }
+		public string Package { get; private set; }
+
+		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }
+		public Intent SetPackage (string packageName) { Package = packageName; return this; }
+		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
+		public Intent PutExtra (string name, int value) { extras [name] = value; return this; }
+		public Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
+		public Intent PutExtra (string name, Android.OS.IParcelable value) { extras [name] = value; return this; }
+
+		public bool HasExtra (string name) => extras.ContainsKey (name);
+		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
+		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
+		public bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
+		internal object GetExtra (string name) => extras.TryGetValue (name, out var v) ? v : null;
 	}
 
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
 	public class ContentResolver : Java.Lang.Object {
 		public ContentResolver () { }
+
+		/// <summary>What the Venmo app's whitelist provider answers on the stand-in device.</summary>
+		public bool Whitelisted { get; set; }
 	}
 }
 
@@ -35,6 +63,12 @@ namespace Android.App {
 
 		/// <summary>The stand-in's fragment manager: fragments added to this activity, by tag.</summary>
 		internal readonly Dictionary<string, object> Fragments = new Dictionary<string, object> ();
+
+		/// <summary>What this activity started, with the request code it asked for (-1 for none): there is no other app here.</summary>
+		public IList<(Android.Content.Intent Intent, int RequestCode)> Started { get; } = new List<(Android.Content.Intent, int)> ();
+
+		public virtual void StartActivity (Android.Content.Intent intent) => Started.Add ((intent, -1));
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) => Started.Add ((intent, requestCode));
 	}
 
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]

@@ -44,10 +44,16 @@ namespace Java.Lang {
 			return o == null || ReferenceEquals (o, this) ? GetType ().FullName : o.ToString ();
 		}
 
-		public override bool Equals (object obj) => obj is IJavaObject other && handle != IntPtr.Zero
-			? Equals (Vm.Deref (handle), Vm.Deref (other.Handle)) : ReferenceEquals (this, obj);
+		object JavaObject => handle == IntPtr.Zero ? this : Vm.Deref (handle);
 
-		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : Vm.Deref (handle).GetHashCode ();
+		public override bool Equals (object obj)
+		{
+			if (ReferenceEquals (JavaObject, this) || !(obj is IJavaObject other) || other.Handle == IntPtr.Zero)
+				return ReferenceEquals (this, obj);
+			return JavaObject.Equals (Vm.Deref (other.Handle));
+		}
+
+		public override int GetHashCode () => ReferenceEquals (JavaObject, this) ? base.GetHashCode () : JavaObject.GetHashCode ();
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]

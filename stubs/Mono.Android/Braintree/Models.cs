@@ -148,3 +148,42 @@ namespace com.braintreepayments.api.models {
 		}
 	}
 }
+
+namespace com.braintreepayments.api.models {
+
+	public abstract class PaymentMethodNonce {
+		protected string nonce, description;
+		protected bool isDefault;
+
+		[JavaMember ("getNonce", "()Ljava/lang/String;")] public string getNonce () => nonce;
+		[JavaMember ("getDescription", "()Ljava/lang/String;")] public string getDescription () => description;
+		[JavaMember ("isDefault", "()Z")] public bool isDefault_ () => isDefault;
+		[JavaMember ("getTypeLabel", "()Ljava/lang/String;")] public abstract string getTypeLabel ();
+		[JavaMember ("describeContents", "()I")] public int describeContents () => 0;
+
+		/// <summary>Reads the nonce, description and default flag of a <c>paymentMethods</c> JSON entry.</summary>
+		protected void ReadNonce (JSONObject json)
+		{
+			nonce = json.GetString ("nonce");
+			description = json.OptString ("description");
+			isDefault = json.OptBoolean ("default");
+		}
+
+		protected void ReadNonce (Parcel p)
+		{
+			nonce = (string) p.Read (); description = (string) p.Read (); isDefault = (bool) p.Read ();
+		}
+
+		[JavaMember ("writeToParcel", "(Landroid/os/Parcel;I)V")]
+		public virtual void writeToParcel (Parcel dest, int flags)
+		{
+			dest.Write (nonce); dest.Write (description); dest.Write (isDefault);
+		}
+
+		public override string ToString () => getTypeLabel () + " " + description + " " + nonce;
+	}
+
+	public abstract class BraintreePaymentResult { }
+
+	public class AmericanExpressRewardsBalance { }
+}

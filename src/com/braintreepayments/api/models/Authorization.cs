@@ -5,7 +5,7 @@ namespace Com.Braintreepayments.Api.Models {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.braintreepayments.api.models']/class[@name='Authorization']"
 	[global::Android.Runtime.Register ("com/braintreepayments/api/models/Authorization", DoNotGenerateAcw=true)]
-	public abstract partial class Authorization : global::Java.Lang.Object {
+	public partial class Authorization : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

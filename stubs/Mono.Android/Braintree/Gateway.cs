@@ -1,0 +1,38 @@
+// Stand-in of Braintree's servers (stubs/, see README.md): an in-process gateway that serves the merchant's
+// configuration (environment and merchant id from the authorization, the rest from gateway-configuration.json),
+// records analytics events, and checks what it is sent and answers from it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using com.braintreepayments.api;
+using com.braintreepayments.api.models;
+using Org.Json;
+
+namespace StandIn {
+	public sealed partial class Gateway {
+		public static readonly Gateway Instance = new Gateway ();
+
+		static string ConfigurationFile ()
+		{
+			using var stream = typeof (Gateway).Assembly.GetManifestResourceStream ("gateway-configuration.json");
+			return new StreamReader (stream).ReadToEnd ();
+		}
+
+		/// <summary>Analytics events received: the sending fragment's session id and the event's kind.</summary>
+		public IList<(string SessionId, string Kind)> AnalyticsEvents { get; } = new List<(string, string)> ();
+
+		internal JSONObject Configuration (Authorization authorization)
+		{
+			if (authorization == null)
+				throw new com.braintreepayments.api.exceptions.AuthorizationException ("No authorization");
+			var json = new JSONObject (ConfigurationFile ().Replace ("{merchantId}", authorization.MerchantId));
+			return json.Put ("environment", authorization.Environment).Put ("merchantId", authorization.MerchantId);
+		}
+
+		internal void Analytics (BraintreeFragment fragment, string kind)
+		{
+			lock (AnalyticsEvents)
+				AnalyticsEvents.Add ((fragment.getSessionId (), kind));
+		}
+	}
+}
