@@ -1,23 +1,31 @@
-// The one short example: describe a PayPal payment through the binding, as a caller does, and print what the
-// Java side hands back.
+// The one short example: what a caller of this library does first. It starts Braintree for an activity with a
+// tokenization key, listens for nonces and errors, tokenizes a card, and prints the nonce and its type label.
 using System;
+using Android.App;
+using Com.Braintreepayments.Api;
+using Com.Braintreepayments.Api.Interfaces;
 using Com.Braintreepayments.Api.Models;
+
+class NonceListener : Java.Lang.Object, IPaymentMethodNonceCreatedListener {
+	public void OnPaymentMethodNonceCreated (PaymentMethodNonce nonce)
+		=> Console.WriteLine ($"Nonce {nonce.Nonce} for a {nonce.TypeLabel} card");
+}
+
+class ErrorListener : Java.Lang.Object, IBraintreeErrorListener {
+	public void OnError (Java.Lang.Exception error) => Console.WriteLine ("Error: " + error.Message);
+}
 
 class Program {
 	static void Main ()
 	{
-		var request = new PayPalRequest ("10.00")
-			.InvokeCurrencyCode ("EUR")
-			.InvokeIntent (PayPalRequest.IntentSale)
-			.InvokeDisplayName ("Naxam Shop")
-			.InvokeShippingAddressOverride (new PostalAddress ()
-				.InvokeRecipientName ("Ada Lovelace")
-				.InvokeStreetAddress ("1 Main Street")
-				.InvokeLocality ("Berlin")
-				.InvokePostalCode ("10115")
-				.InvokeCountryCodeAlpha2 ("DE"));
-		var address = request.ShippingAddressOverride;
-		Console.WriteLine ($"PayPal {request.Intent}: {request.Amount} {request.CurrencyCode} to {request.DisplayName}");
-		Console.WriteLine ($"Ship to {address.RecipientName}, {address.StreetAddress}, {address.PostalCode} {address.Locality}, {address.CountryCodeAlpha2}");
+		var fragment = BraintreeFragment.NewInstance (new Activity (), "sandbox_example_merchant");
+		fragment.AddListener (new NonceListener ());
+		fragment.AddListener (new ErrorListener ());
+
+		var card = new CardBuilder ();
+		card.CardNumber ("4111111111111111");
+		card.ExpirationDate ("12/30");
+		card.Cvv ("123");
+		Card.Tokenize (fragment, card);
 	}
 }

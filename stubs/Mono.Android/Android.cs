@@ -34,6 +34,8 @@ namespace Android.Content {
 
 		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }
 		public Intent SetPackage (string packageName) { Package = packageName; return this; }
+		public string ClassName { get; private set; }
+		public Intent SetClassName (Context packageContext, string className) { ClassName = className; return this; }
 		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
 		public Intent PutExtra (string name, int value) { extras [name] = value; return this; }
 		public Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
@@ -56,6 +58,8 @@ namespace Android.Content {
 }
 
 namespace Android.App {
+	public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Android.Content.Context {
 		public Activity () { }
@@ -122,6 +126,19 @@ namespace Android.Net {
 		readonly string text;
 		Uri (string text) { this.text = text; }
 		public static Uri Parse (string uriString) => new Uri (uriString);
+
+		public string GetQueryParameter (string key)
+		{
+			int q = text.IndexOf ('?');
+			if (q < 0)
+				return null;
+			foreach (var pair in text.Substring (q + 1).Split ('&')) {
+				var kv = pair.Split ('=', 2);
+				if (System.Uri.UnescapeDataString (kv [0]) == key)
+					return kv.Length > 1 ? System.Uri.UnescapeDataString (kv [1].Replace ('+', ' ')) : "";
+			}
+			return null;
+		}
 		public override string ToString () => text;
 	}
 }

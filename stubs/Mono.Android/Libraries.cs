@@ -13,6 +13,13 @@ namespace Com.Braintreepayments.Browserswitch {
 		[Register ("com/braintreepayments/browserswitch/BrowserSwitchFragment$BrowserSwitchResult", DoNotGenerateAcw = true)]
 		public sealed class BrowserSwitchResult : Java.Lang.Object {
 			internal BrowserSwitchResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public static BrowserSwitchResult Ok => Of (com.braintreepayments.browserswitch.BrowserSwitchFragment.BrowserSwitchResult.OK);
+			public static BrowserSwitchResult Canceled => Of (com.braintreepayments.browserswitch.BrowserSwitchFragment.BrowserSwitchResult.CANCELED);
+			public static BrowserSwitchResult Error => Of (com.braintreepayments.browserswitch.BrowserSwitchFragment.BrowserSwitchResult.ERROR);
+
+			static BrowserSwitchResult Of (object javaEnum)
+				=> (BrowserSwitchResult) StandIn.Vm.GetObject (StandIn.Vm.Ref (javaEnum), JniHandleOwnership.DoNotTransfer, typeof (BrowserSwitchResult));
 		}
 	}
 }

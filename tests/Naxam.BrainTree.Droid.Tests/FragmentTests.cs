@@ -87,6 +87,19 @@ namespace Naxam.BrainTree.Droid.Tests {
 			fragment.AddListener (updates);
 			fragment.AddListener (unionPay);
 
+			var nonces = new NonceListener ();
+			var shop = BraintreeFragment.NewInstance (new Activity (), Authorizations.TokenizationKey);
+			shop.AddListener (nonces);
+			var card = new CardBuilder ();
+			card.CardNumber ("4111111111111111");
+			card.ExpirationDate ("12/30");
+			Card.Tokenize (shop, card);
+			fragment.AddListener (nonces);
+			fragment.Post (nonces.Nonces [0]);
+			Assert.Equal (2, nonces.Nonces.Count);
+			Assert.Equal (nonces.Nonces [0].Nonce, nonces.Nonces [1].Nonce);
+			Assert.Empty (errors.Errors);
+
 			fragment.Post (new Java.Lang.Exception ("boom"));
 			Assert.Equal ("boom", Assert.Single (errors.Errors).Message);
 			fragment.Cancel (13487);
@@ -97,6 +110,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal (("enrollment-1", true), Assert.Single (unionPay.SmsCodesSent));
 			Assert.Single (errors.Errors);
 			Assert.Single (cancels.RequestCodes);
+			Assert.Equal (2, nonces.Nonces.Count);
 
 			// A callback no listener of its kind can take waits in the queue until one is added.
 			var results = new PaymentResultListener ();

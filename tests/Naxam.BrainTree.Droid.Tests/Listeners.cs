@@ -59,7 +59,8 @@ namespace Naxam.BrainTree.Droid.Tests {
 	static class Authorizations {
 		public const string TokenizationKey = "sandbox_tk1234_merchant_id";
 
+		/// <summary>A client token for a customer of its own, so that each test has a vault of its own.</summary>
 		public static string ClientToken (string merchant = "merchant_id") => Convert.ToBase64String (Encoding.UTF8.GetBytes (
-			"{\"authorizationFingerprint\":\"fingerprint\",\"configUrl\":\"https://api.sandbox.stand-in/merchants/" + merchant + "/client_api/v1/configuration\"}"));
+			"{\"authorizationFingerprint\":\"" + Guid.NewGuid () + "\",\"configUrl\":\"https://api.sandbox.stand-in/merchants/" + merchant + "/client_api/v1/configuration\"}"));
 	}
 }

@@ -258,7 +258,7 @@ namespace com.braintreepayments.api {
 		[JavaMember ("postCallback", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V")]
 		public void postCallback (PaymentMethodNonce nonce)
 		{
-			if (nonce is CardNonce)
+			if (authorization is ClientToken)
 				cachedNonces.Insert (0, nonce);
 			Post ("PaymentMethodNonceCreatedListener", "onPaymentMethodNonceCreated", "(Lcom/braintreepayments/api/models/PaymentMethodNonce;)V", nonce);
 		}
