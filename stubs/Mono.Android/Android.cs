@@ -72,6 +72,13 @@ namespace Android.App {
 		public IList<(Android.Content.Intent Intent, int RequestCode)> Started { get; } = new List<(Android.Content.Intent, int)> ();
 
 		public virtual void StartActivity (Android.Content.Intent intent) => Started.Add ((intent, -1));
+
+		/// <summary>The host delivers an activity's result, as Android does when the app it started finishes: a test's own call.</summary>
+		public void DeliverActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
+		{
+			foreach (var fragment in new List<object> (Fragments.Values))
+				StandIn.Vm.Call (fragment, "onActivityResult", "(IILandroid/content/Intent;)V", requestCode, (int) resultCode, data);
+		}
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) => Started.Add ((intent, requestCode));
 	}
 

@@ -28,5 +28,13 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 	[Register ("com/paypal/android/sdk/onetouch/core/Request", DoNotGenerateAcw = true)]
 	public abstract class Request : Java.Lang.Object {
 		protected Request (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>The page the buyer approves on (in the PayPal app or the browser).</summary>
+		public string ApprovalUrl => (string) StandIn.Vm.Call (StandIn.Vm.Deref (Handle), "getApprovalUrl", "()Ljava/lang/String;");
+	}
+
+	[Register ("com/paypal/android/sdk/onetouch/core/Request", DoNotGenerateAcw = true)]
+	sealed class RequestInvoker : Request {
+		public RequestInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

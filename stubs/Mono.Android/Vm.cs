@@ -30,7 +30,7 @@ namespace StandIn {
 		public bool IsAssignableTo (JClass other)
 		{
 			for (var c = this; c != null; c = c.Super)
-				if (c == other || c.Interfaces.Any (i => i.IsAssignableTo (other)))
+				if (c == other || c.Name == other.Name || c.Interfaces.Any (i => i.IsAssignableTo (other)))
 					return true;
 			return false;
 		}

@@ -19,24 +19,6 @@ namespace Naxam.BrainTree.Droid.Tests {
 	public class CardTests {
 		const int ThreeDSecureRequestCode = 13487;
 
-		class Shop {
-			public readonly Activity Activity = new Activity ();
-			public readonly BraintreeFragment Fragment;
-			public readonly NonceListener Nonces = new NonceListener ();
-			public readonly ErrorListener Errors = new ErrorListener ();
-			public readonly CancelListener Cancels = new CancelListener ();
-
-			public Shop (string authorization)
-			{
-				Fragment = BraintreeFragment.NewInstance (Activity, authorization);
-				Fragment.AddListener (Nonces);
-				Fragment.AddListener (Errors);
-				Fragment.AddListener (Cancels);
-			}
-
-			public Intent LastStarted => Activity.Started.Last ().Intent;
-		}
-
 		static T Card<T> (T builder, string number, string expiration = "12/30", string cvv = "123") where T : BaseCardBuilder
 		{
 			builder.CardNumber (number);

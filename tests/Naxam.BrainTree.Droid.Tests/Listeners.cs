@@ -56,8 +56,26 @@ namespace Naxam.BrainTree.Droid.Tests {
 		public bool ShouldRun () => Ready;
 	}
 
+	/// <summary>A buyer's stand-in in a caller's approval handler: approves the page of each request, or cancels.</summary>
+	public class ApprovalHandler : Java.Lang.Object, IPayPalApprovalHandler {
+		public bool Approve = true;
+		public readonly List<Com.Paypal.Android.Sdk.Onetouch.Core.Request> Requests = new List<Com.Paypal.Android.Sdk.Onetouch.Core.Request> ();
+
+		public void HandleApproval (Com.Paypal.Android.Sdk.Onetouch.Core.Request request, IPayPalApprovalCallback callback)
+		{
+			Requests.Add (request);
+			if (Approve)
+				callback.OnComplete (new Android.Content.Intent ().SetData (StandIn.Gateway.Instance.Approve (Android.Net.Uri.Parse (request.ApprovalUrl))));
+			else
+				callback.OnCancel ();
+		}
+	}
+
 	static class Authorizations {
 		public const string TokenizationKey = "sandbox_tk1234_merchant_id";
+
+		/// <summary>A merchant whose configuration enables cards only (no PayPal, Venmo, UnionPay, 3-D Secure, Google Pay, iDEAL).</summary>
+		public const string BasicMerchantKey = "sandbox_tk5678_basic_merchant";
 
 		/// <summary>A client token for a customer of its own, so that each test has a vault of its own.</summary>
 		public static string ClientToken (string merchant = "merchant_id") => Convert.ToBase64String (Encoding.UTF8.GetBytes (

@@ -34,6 +34,8 @@ namespace com.braintreepayments.api {
 
 		internal static PaymentMethodNonce Nonce (string type, JSONObject json) => type switch {
 			"CreditCard" => CardNonce.fromJson (json),
+			"PayPalAccount" => PayPalAccountNonce.fromJson (json),
+			"VenmoAccount" => VenmoAccountNonce.fromJson (json),
 			_ => throw new BraintreeException ("Unknown payment method type " + type),
 		};
 	}
@@ -199,11 +201,45 @@ namespace com.braintreepayments.api {
 			=> TokenizationClient.tokenize (fragment, unionPayCardBuilder, fragment.postCallback, fragment.postCallback);
 	}
 
-	public class Venmo {
-		internal const string PackageName = "com.venmo";
+}
 
-		[JavaMember ("isVenmoInstalled", "(Landroid/content/Context;)Z")]
-		public static bool isVenmoInstalled (Context context) => context != null && context.InstalledPackages.Contains (PackageName);
+namespace com.braintreepayments.api {
+	public partial class DataCollector {
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Context, string> installations
+			= new System.Runtime.CompilerServices.ConditionalWeakTable<Context, string> ();
+
+		[JavaMember ("<init>", "()V")]
+		public DataCollector () { }
+
+		/// <summary>One id per installation of the app: the same for every call on the same device.</summary>
+		static string Correlation (Context context) => installations.GetValue (context.ApplicationContext ?? context, c => Guid.NewGuid ().ToString ("N"));
+
+		[JavaMember ("collectDeviceData", "(Lcom/braintreepayments/api/BraintreeFragment;)Ljava/lang/String;")]
+		public static string collectDeviceData (BraintreeFragment fragment) => collectDeviceData (fragment.getApplicationContext (), fragment, null);
+
+		[JavaMember ("collectDeviceData", "(Lcom/braintreepayments/api/BraintreeFragment;Ljava/lang/String;)Ljava/lang/String;")]
+		public static string collectDeviceData (BraintreeFragment fragment, string merchantId) => collectDeviceData (fragment.getApplicationContext (), fragment, merchantId);
+
+		[JavaMember ("collectDeviceData", "(Landroid/content/Context;Lcom/braintreepayments/api/BraintreeFragment;)Ljava/lang/String;")]
+		public static string collectDeviceData (Context context, BraintreeFragment fragment) => collectDeviceData (context, fragment, null);
+
+		/// <summary>Braintree's device data: a fresh Kount session, the fraud merchant id and the PayPal correlation id.</summary>
+		[JavaMember ("collectDeviceData", "(Landroid/content/Context;Lcom/braintreepayments/api/BraintreeFragment;Ljava/lang/String;)Ljava/lang/String;")]
+		public static string collectDeviceData (Context context, BraintreeFragment fragment, string merchantId)
+		{
+			var kount = KountConfiguration.fromJson (fragment.getConfiguration ()?.Json.OptJSONObject ("kount") ?? new JSONObject ());
+			var data = new JSONObject ().Put ("device_session_id", Guid.NewGuid ().ToString ("N"))
+				.Put ("fraud_merchant_id", merchantId ?? (kount.isEnabled () ? kount.getKountMerchantId () : "600000"))
+				.Put ("correlation_id", getPayPalClientMetadataId (context));
+			return data.ToString ();
+		}
+
+		[JavaMember ("collectDeviceData", "(Lcom/braintreepayments/api/BraintreeFragment;Lcom/braintreepayments/api/interfaces/BraintreeResponseListener;)V")]
+		public static void collectDeviceData (BraintreeFragment fragment, object listener) => collectDeviceData (fragment, null, listener);
+
+		[JavaMember ("collectDeviceData", "(Lcom/braintreepayments/api/BraintreeFragment;Ljava/lang/String;Lcom/braintreepayments/api/interfaces/BraintreeResponseListener;)V")]
+		public static void collectDeviceData (BraintreeFragment fragment, string merchantId, object listener)
+			=> fragment.WaitForConfiguration (c => Vm.Call (listener, "onResponse", "(Ljava/lang/Object;)V", collectDeviceData (fragment, merchantId)));
 	}
 }
 

@@ -301,6 +301,20 @@ namespace com.braintreepayments.api {
 		internal readonly Dictionary<int, Action<BrowserSwitchResult, Android.Net.Uri>> BrowserSwitchHandlers
 			= new Dictionary<int, Action<BrowserSwitchResult, Android.Net.Uri>> ();
 
+		/// <summary>What a flow keeps while the buyer is in another app or the browser (the SDK keeps it in the fragment's state).</summary>
+		internal readonly Dictionary<string, object> State = new Dictionary<string, object> ();
+
+		/// <summary>Android's Fragment.onActivityResult: the result of an activity a flow started goes to that flow.</summary>
+		[JavaMember ("onActivityResult", "(IILandroid/content/Intent;)V")]
+		public void onActivityResult (int requestCode, int resultCode, Intent data)
+		{
+			switch (requestCode) {
+			case ThreeDSecure.THREE_D_SECURE: ThreeDSecure.onActivityResult (this, resultCode, data); break;
+			case PayPal.PAYPAL: PayPal.onActivityResult (this, resultCode, data); break;
+			case Venmo.VENMO: Venmo.onActivityResult (this, resultCode, data); break;
+			}
+		}
+
 		[JavaMember ("onBrowserSwitchResult", "(ILcom/braintreepayments/browserswitch/BrowserSwitchFragment$BrowserSwitchResult;Landroid/net/Uri;)V")]
 		public override void onBrowserSwitchResult (int requestCode, BrowserSwitchResult result, Android.Net.Uri uri)
 		{

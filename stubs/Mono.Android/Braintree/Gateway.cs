@@ -1,9 +1,11 @@
 // Stand-in of Braintree's servers (stubs/, see README.md): an in-process gateway that serves the merchant's
-// configuration (environment and merchant id from the authorization, the rest from gateway-configuration.json),
+// configuration (environment and merchant id from the authorization, the rest from gateway-configuration.json, with
+// the settings it lists for a merchant of its own),
 // records analytics events, and checks what it is sent and answers from it.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using com.braintreepayments.api;
 using com.braintreepayments.api.models;
 using Org.Json;
@@ -26,6 +28,13 @@ namespace StandIn {
 			if (authorization == null)
 				throw new com.braintreepayments.api.exceptions.AuthorizationException ("No authorization");
 			var json = new JSONObject (ConfigurationFile ().Replace ("{merchantId}", authorization.MerchantId));
+			var own = json.OptJSONObject ("merchants")?.OptJSONObject (authorization.MerchantId);
+			json.Node.Remove ("merchants");
+			foreach (var setting in own?.Node.ToList () ?? new List<KeyValuePair<string, System.Text.Json.Nodes.JsonNode>> ())
+				if (setting.Value == null)
+					json.Node.Remove (setting.Key);
+				else
+					json.Node [setting.Key] = setting.Value.DeepClone ();
 			return json.Put ("environment", authorization.Environment).Put ("merchantId", authorization.MerchantId);
 		}
 

@@ -106,7 +106,7 @@ namespace StandIn {
 				var details = new JSONObject ().Put ("cardType", CardType (number)).Put ("lastTwo", lastTwo);
 				return new JSONObject ().Put ("creditCards", Issue ("CreditCard", "ending in " + lastTwo, details, authorization));
 			default:
-				throw new ErrorWithResponse (404, "Not found: " + apiPath, "{}");
+				return TokenizeAccount (authorization, apiPath, body);
 			}
 		}
 

@@ -187,3 +187,18 @@ namespace com.braintreepayments.api.models {
 
 	public class AmericanExpressRewardsBalance { }
 }
+
+namespace com.braintreepayments.api.models {
+	public class KountConfiguration {
+		string kountMerchantId = "";
+
+		[JavaMember ("<init>", "()V")]
+		public KountConfiguration () { }
+
+		[JavaMember ("fromJson", "(Lorg/json/JSONObject;)Lcom/braintreepayments/api/models/KountConfiguration;")]
+		public static KountConfiguration fromJson (JSONObject json) => new KountConfiguration { kountMerchantId = json?.OptString ("kountMerchantId") ?? "" };
+
+		[JavaMember ("isEnabled", "()Z")] public bool isEnabled () => kountMerchantId != "";
+		[JavaMember ("getKountMerchantId", "()Ljava/lang/String;")] public string getKountMerchantId () => kountMerchantId;
+	}
+}
