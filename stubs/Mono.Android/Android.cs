@@ -37,15 +37,10 @@ namespace Android.Content {
 		public string ClassName { get; private set; }
 		public Intent SetClassName (Context packageContext, string className) { ClassName = className; return this; }
 		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
-		public Intent PutExtra (string name, int value) { extras [name] = value; return this; }
-		public Intent PutExtra (string name, bool value) { extras [name] = value; return this; }
 		public Intent PutExtra (string name, Android.OS.IParcelable value) { extras [name] = value; return this; }
 
 		public bool HasExtra (string name) => extras.ContainsKey (name);
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
-		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
-		internal object GetExtra (string name) => extras.TryGetValue (name, out var v) ? v : null;
 	}
 
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
@@ -68,10 +63,9 @@ namespace Android.App {
 		/// <summary>The stand-in's fragment manager: fragments added to this activity, by tag.</summary>
 		internal readonly Dictionary<string, object> Fragments = new Dictionary<string, object> ();
 
-		/// <summary>What this activity started, with the request code it asked for (-1 for none): there is no other app here.</summary>
+		/// <summary>What this activity started, with the request code it asked for: there is no other app here.</summary>
 		public IList<(Android.Content.Intent Intent, int RequestCode)> Started { get; } = new List<(Android.Content.Intent, int)> ();
 
-		public virtual void StartActivity (Android.Content.Intent intent) => Started.Add ((intent, -1));
 
 		/// <summary>The host delivers an activity's result, as Android does when the app it started finishes: a test's own call.</summary>
 		public void DeliverActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
@@ -191,9 +185,6 @@ namespace Org.Json {
 		public bool OptBoolean (string name, bool fallback = false)
 			=> Node [name] is JsonValue v && v.TryGetValue (out bool b) ? b : fallback;
 
-		public int OptInt (string name, int fallback = 0)
-			=> Node [name] is JsonValue v && v.TryGetValue (out int i) ? i : fallback;
-
 		public JSONObject OptJSONObject (string name) => Node [name] is JsonObject o ? new JSONObject (o) : null;
 
 		public JSONObject GetJSONObject (string name) => OptJSONObject (name) ?? throw Missing (name);
@@ -211,17 +202,7 @@ namespace Org.Json {
 
 		public JSONObject Put (string name, string value) { Node [name] = value; return this; }
 		public JSONObject Put (string name, bool value) { Node [name] = value; return this; }
-		public JSONObject Put (string name, int value) { Node [name] = value; return this; }
 		public JSONObject Put (string name, JSONObject value) { Node [name] = value?.Node.DeepClone (); return this; }
-
-		internal JSONObject PutArray (string name, IEnumerable<string> items)
-		{
-			var a = new JsonArray ();
-			foreach (var i in items)
-				a.Add (i);
-			Node [name] = a;
-			return this;
-		}
 
 		static JSONException Missing (string name) => new JSONException ("No value for " + name);
 

@@ -18,7 +18,7 @@ namespace Android.Gms.Wallet {
 	public static class WalletConstants {
 		public const int CardNetworkAmex = 1, CardNetworkDiscover = 2, CardNetworkJcb = 3, CardNetworkMastercard = 4, CardNetworkVisa = 5;
 		public const int TotalPriceStatusFinal = 3;
-		public const int BillingAddressFormatMin = 0, BillingAddressFormatFull = 1;
+		public const int BillingAddressFormatFull = 1;
 	}
 
 	[Register ("com/google/android/gms/wallet/PaymentData", DoNotGenerateAcw = true)]
@@ -38,7 +38,6 @@ namespace Android.Gms.Wallet {
 
 		/// <summary>Android Pay's answer: googleTransactionId, email, buyerBillingAddress, buyerShippingAddress, paymentMethodToken.token.</summary>
 		public static FullWallet FromJson (string fullWalletJson) => new FullWallet (new JSONObject (fullWalletJson));
-		public string GoogleTransactionId => Json.OptString ("googleTransactionId");
 	}
 
 	[Register ("com/google/android/gms/wallet/TransactionInfo", DoNotGenerateAcw = true)]
@@ -92,9 +91,7 @@ namespace Android.Gms.Wallet {
 
 	[Register ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters", DoNotGenerateAcw = true)]
 	public sealed class PaymentMethodTokenizationParameters : Java.Lang.Object {
-		public const int PaymentGateway = 1;
 		internal PaymentMethodTokenizationParameters (IDictionary<string, string> parameters) { Parameters = parameters; }
-		public int PaymentMethodTokenizationType => PaymentGateway;
 		public IDictionary<string, string> Parameters { get; }
 	}
 }
@@ -110,8 +107,6 @@ namespace Android.Gms.Identity.Intents.Model {
 		public string Name => json.OptString ("name");
 		public string Address1 => json.OptString ("address1");
 		public string Locality => json.OptString ("locality");
-		public string AdministrativeArea => json.OptString ("administrativeArea");
 		public string PostalCode => json.OptString ("postalCode");
-		public string CountryCode => json.OptString ("countryCode");
 	}
 }

@@ -61,7 +61,6 @@ namespace Java.Lang {
 		public Throwable (string message) : base (message) { Handle = Vm.Ref (this); }
 		public Throwable (string message, Throwable cause) : base (message, cause) { Handle = Vm.Ref (this); }
 		public IntPtr Handle { get; }
-		public Throwable Cause => InnerException as Throwable;
 		public void Dispose () { }
 		public override string ToString () => Vm.ClassOf (this) + (Message == null ? "" : ": " + Message);
 	}

@@ -10,7 +10,6 @@ namespace com.braintreepayments.api.models {
 
 	public class CardNonce : PaymentMethodNonce {
 		string cardType, lastTwo;
-		internal bool LiabilityShifted;
 
 		internal static CardNonce fromJson (JSONObject json)
 		{
@@ -19,7 +18,6 @@ namespace com.braintreepayments.api.models {
 			var details = json.OptJSONObject ("details") ?? new JSONObject ();
 			card.cardType = details.OptString ("cardType");
 			card.lastTwo = details.OptString ("lastTwo");
-			card.LiabilityShifted = json.OptJSONObject ("threeDSecureInfo")?.OptBoolean ("liabilityShifted") ?? false;
 			return card;
 		}
 

@@ -111,7 +111,6 @@ namespace com.braintreepayments.api.models {
 	}
 
 	public class VenmoConfiguration {
-		internal const string PackageName = "com.venmo";
 		string accessToken = "", environment = "", merchantId = "";
 
 		[JavaMember ("<init>", "()V")]

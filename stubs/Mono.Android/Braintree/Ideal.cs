@@ -14,7 +14,7 @@ using com.braintreepayments.browserswitch;
 namespace com.braintreepayments.api.models {
 
 	public class IdealBank {
-		internal string CountryCode, Id, Name, ImageUri;
+		internal string CountryCode, Id, Name;
 		public override string ToString () => $"{Name} ({Id}, {CountryCode})";
 	}
 
@@ -98,7 +98,7 @@ namespace com.braintreepayments.api {
 				foreach (JSONObject country in fragment.Gateway.IdealIssuers (api).OptArray ("data"))
 					foreach (JSONObject issuer in country.OptArray ("issuers"))
 						banks.Add (new IdealBank { CountryCode = country.OptString ("country_code"), Id = issuer.OptString ("id"),
-							Name = issuer.OptString ("name"), ImageUri = c.Section ("ideal").OptString ("assetsUrl") + "/web/static/images/ideal_issuer-logo_" + issuer.OptString ("image_file_name") });
+							Name = issuer.OptString ("name") });
 				Vm.Call (listener, "onResponse", "(Ljava/lang/Object;)V", banks);
 			});
 

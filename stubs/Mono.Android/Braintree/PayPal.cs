@@ -66,13 +66,10 @@ namespace com.braintreepayments.api.models {
 	}
 
 	public class PayPalAccountNonce : PaymentMethodNonce {
-		internal string Email;
-
 		internal static PayPalAccountNonce fromJson (JSONObject json)
 		{
 			var n = new PayPalAccountNonce ();
 			n.ReadNonce (json);
-			n.Email = json.OptJSONObject ("details")?.OptString ("email");
 			return n;
 		}
 
@@ -80,13 +77,10 @@ namespace com.braintreepayments.api.models {
 	}
 
 	public class VenmoAccountNonce : PaymentMethodNonce {
-		internal string Username;
-
 		internal static VenmoAccountNonce fromJson (JSONObject json)
 		{
 			var n = new VenmoAccountNonce ();
 			n.ReadNonce (json);
-			n.Username = json.OptJSONObject ("details")?.OptString ("username");
 			return n;
 		}
 
