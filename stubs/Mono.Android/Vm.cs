@@ -353,7 +353,7 @@ namespace StandIn {
 						return (iface, r);
 			for (var t = type; t != null && t != typeof (object); t = t.BaseType)
 				foreach (var mi in t.GetMethods (inst | BindingFlags.DeclaredOnly)) {
-					var r = mi.GetCustomAttribute<RegisterAttribute> ();
+					var r = mi.GetCustomAttribute<RegisterAttribute> (false);
 					if (r == null || r.Name != name || r.Signature != signature)
 						continue;
 					if (!onlyOverrides)

@@ -16,6 +16,17 @@ namespace Naxam.BrainTree.Droid.Tests {
 		public static void ActivityResult (BraintreeFragment fragment, Result result, Intent data) => OnActivityResult (fragment, (int) result, data);
 	}
 
+	/// <summary>A caller's card builder whose Build override Java calls when it tokenizes.</summary>
+	public class CountingCardBuilder : CardBuilder {
+		public int Builds;
+
+		protected override void Build (Org.Json.JSONObject @base, Org.Json.JSONObject paymentMethodNonceJson)
+		{
+			Builds++;
+			base.Build (@base, paymentMethodNonceJson);
+		}
+	}
+
 	public class CardTests {
 		const int ThreeDSecureRequestCode = 13487;
 
@@ -49,6 +60,11 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Com.Braintreepayments.Api.Card.Tokenize (shop.Fragment, Card ("378282246310005", cvv: "1234"));
 			Assert.Equal ("American Express", shop.Nonces.Nonces.Last ().TypeLabel);
 			Assert.NotEqual (nonce.Nonce, shop.Nonces.Nonces.Last ().Nonce);
+
+			var counting = Card (new CountingCardBuilder (), "5555555555554444");
+			Com.Braintreepayments.Api.Card.Tokenize (shop.Fragment, counting);
+			Assert.Equal (1, counting.Builds);
+			Assert.Equal ("MasterCard", shop.Nonces.Nonces.Last ().TypeLabel);
 		}
 
 		[Fact]
@@ -115,7 +131,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 		}
 
 		[Fact]
-		public void ThreeDSecureRefusesAnUnknownNonceOrAMissingAmount ()
+		public void ThreeDSecureAndUnionPayRefuseWhatTheirRulesRefuse ()
 		{
 			var shop = new Shop (Authorizations.TokenizationKey);
 			ThreeDSecure.PerformVerification (shop.Fragment, "not-a-nonce", "10.00");
@@ -123,6 +139,11 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal (new [] { "Unknown payment_method_nonce.", "The ThreeDSecureRequest nonce and amount cannot be null" },
 				shop.Errors.Errors.Select (e => e.Message));
 			Assert.Empty (shop.Activity.Started);
+
+			var basic = new Shop (Authorizations.BasicMerchantKey);
+			ThreeDSecure.PerformVerification (basic.Fragment, Tokenized (basic, "4111111111111111"), "10.00");
+			UnionPay.FetchCapabilities (basic.Fragment, "6212345678901232");
+			Assert.Equal (new [] { "Three D Secure is not enabled in the control panel", "UnionPay is not enabled" }, basic.Errors.Errors.Select (e => e.Message));
 		}
 
 		[Fact]
