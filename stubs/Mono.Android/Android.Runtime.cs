@@ -38,8 +38,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
@@ -164,9 +162,7 @@ namespace Android.Runtime {
 			return Vm.Ref (list);
 		}
 	}
-}
 
-namespace Android.Runtime {
 	public class JavaCollection<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaList<T>.ToLocalJniHandle (items == null ? null : new List<T> (items));
@@ -176,9 +172,7 @@ namespace Android.Runtime {
 namespace java.util {
 	/// <summary>Java-side java.util.ArrayList (and the List and Collection it stands for).</summary>
 	public class ArrayList : List<object> {
-		[JavaMember ("<init>", "()V")]
 		public ArrayList () { }
 		public ArrayList (IEnumerable<object> items) : base (items) { }
-		public override string ToString () => "[" + string.Join (", ", this) + "]";
 	}
 }

@@ -43,17 +43,6 @@ namespace Java.Lang {
 			var o = handle == IntPtr.Zero ? null : Vm.Deref (handle);
 			return o == null || ReferenceEquals (o, this) ? GetType ().FullName : o.ToString ();
 		}
-
-		object JavaObject => handle == IntPtr.Zero ? this : Vm.Deref (handle);
-
-		public override bool Equals (object obj)
-		{
-			if (ReferenceEquals (JavaObject, this) || !(obj is IJavaObject other) || other.Handle == IntPtr.Zero)
-				return ReferenceEquals (this, obj);
-			return JavaObject.Equals (Vm.Deref (other.Handle));
-		}
-
-		public override int GetHashCode () => ReferenceEquals (JavaObject, this) ? base.GetHashCode () : JavaObject.GetHashCode ();
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -99,7 +88,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => Vm.Deref (Handle).ToString ();
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -113,8 +101,6 @@ namespace Java.Lang {
 		public Boolean (bool value) { this.value = value; }
 		public bool BooleanValue () => value;
 		public override string ToString () => value ? "true" : "false";
-		public override bool Equals (object obj) => obj is Boolean b && b.value == value;
-		public override int GetHashCode () => value ? 1231 : 1237;
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -123,8 +109,6 @@ namespace Java.Lang {
 		public Integer (int value) { this.value = value; }
 		public int IntValue () => value;
 		public override string ToString () => value.ToString ();
-		public override bool Equals (object obj) => obj is Integer i && i.value == value;
-		public override int GetHashCode () => value;
 	}
 }
 

@@ -25,12 +25,11 @@ namespace StandIn {
 		public Type Type;
 		public JClass Super;
 		public List<JClass> Interfaces = new List<JClass> ();
-		public bool IsInterface;
 
 		public bool IsAssignableTo (JClass other)
 		{
 			for (var c = this; c != null; c = c.Super)
-				if (c == other || c.Name == other.Name || c.Interfaces.Any (i => i.IsAssignableTo (other)))
+				if (c.Name == other.Name || c.Interfaces.Any (i => i.IsAssignableTo (other)))
 					return true;
 			return false;
 		}
@@ -39,7 +38,6 @@ namespace StandIn {
 	}
 
 	sealed class JMember {
-		public JClass Class;
 		public string Name, Signature;
 		public MemberInfo Member;
 	}
@@ -61,7 +59,7 @@ namespace StandIn {
 		{
 			if (o == null)
 				return IntPtr.Zero;
-			if (o is IJavaObject jo && !(o is Java.Lang.Throwable) && jo.Handle != IntPtr.Zero && !IsJavaSelf (jo))
+			if (o is IJavaObject jo && jo.Handle != IntPtr.Zero && !IsJavaSelf (jo))
 				return jo.Handle; // a binding peer stands for its Java object
 			lock (gate) {
 				if (handles.TryGetValue (o, out var h))
@@ -141,7 +139,7 @@ namespace StandIn {
 			lock (gate)
 				if (classesByType.TryGetValue (type, out var known))
 					return known;
-			var c = new JClass { Type = type, IsInterface = type.IsInterface };
+			var c = new JClass { Type = type };
 			var own = JavaName (type);
 			Type baseType = type.BaseType;
 			if (own == null) { // a C# class of a caller's: its Java class is its nearest registered class plus its interfaces
@@ -189,10 +187,10 @@ namespace StandIn {
 					throw new Java.Lang.NoSuchFieldError (name + " " + signature + " in " + cls);
 				throw new Java.Lang.NoSuchMethodError (name + signature + " in " + cls);
 			}
-			return Ref (new JMember { Class = cls, Name = name, Signature = signature, Member = m });
+			return Ref (new JMember { Name = name, Signature = signature, Member = m });
 		}
 
-		static MemberInfo FindMember (JClass cls, string name, string signature, bool? isStatic, bool field)
+		static MemberInfo FindMember (JClass cls, string name, string signature, bool isStatic, bool field)
 		{
 			for (var c = cls; c != null; c = c.Super) {
 				var m = DeclaredMember (c.Type, name, signature, isStatic, field);
@@ -209,14 +207,14 @@ namespace StandIn {
 			return null;
 		}
 
-		static MemberInfo DeclaredMember (Type t, string name, string signature, bool? isStatic, bool field)
+		static MemberInfo DeclaredMember (Type t, string name, string signature, bool isStatic, bool field)
 		{
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 			IEnumerable<MemberInfo> members = name == "<init>" ? t.GetConstructors (all) : t.GetMembers (all);
 			foreach (var m in members) {
 				if (field != (m is FieldInfo || m is PropertyInfo) && name != "<init>")
 					continue;
-				if (isStatic != null && IsStatic (m) != isStatic)
+				if (IsStatic (m) != isStatic)
 					continue;
 				if (IsJavaSideType (t)) {
 					if (m.GetCustomAttributes<JavaMemberAttribute> ().Any (a => a.Name == name && a.Signature == signature))
@@ -265,11 +263,6 @@ namespace StandIn {
 			'Z' => v.z,
 			'I' => v.i,
 			'J' => v.j,
-			'B' => (sbyte) v.i,
-			'S' => (short) v.i,
-			'C' => (char) v.i,
-			'F' => v.f,
-			'D' => v.d,
 			_ => Deref (v.l),
 		};
 
@@ -277,7 +270,6 @@ namespace StandIn {
 			'Z' => value is bool b && b,
 			'I' => Convert.ToInt32 (value),
 			'J' => Convert.ToInt64 (value),
-			'V' => null,
 			_ => Ref (value),
 		};
 
@@ -477,8 +469,6 @@ namespace StandIn {
 			}
 			if (wanted.IsInterface && wanted.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && !string.IsNullOrEmpty (r.Connector))
 				return wanted.Assembly.GetType (r.Connector, true);
-			if (wanted.IsAbstract)
-				return wanted.Assembly.GetType (wanted.FullName + "Invoker");
 			return null;
 		}
 

@@ -113,7 +113,6 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal (2, nonces.Nonces.Count);
 
 			// A callback no listener of its kind can take waits in the queue until one is added.
-			var results = new PaymentResultListener ();
 			fragment.Post (new Java.Lang.Exception ("second"));
 			fragment.RemoveListener (errors);
 			fragment.Post (new Java.Lang.Exception ("queued"));

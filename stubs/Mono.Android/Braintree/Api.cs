@@ -157,7 +157,7 @@ namespace com.braintreepayments.api {
 			if (response.OptBoolean ("success"))
 				fragment.postCallback (CardNonce.fromJson (response.GetJSONObject ("paymentMethod")));
 			else
-				fragment.postCallback (new ErrorWithResponse (422, response.OptJSONObject ("error")?.OptString ("message") ?? "3D Secure authentication failed", response.ToString ()));
+				fragment.postCallback (new ErrorWithResponse (response.OptJSONObject ("error")?.OptString ("message") ?? "3D Secure authentication failed"));
 		}
 	}
 

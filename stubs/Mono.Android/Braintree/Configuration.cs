@@ -185,10 +185,6 @@ namespace com.braintreepayments.api.exceptions {
 	public class AuthorizationException : BraintreeException { public AuthorizationException (string message) : base (message) { } }
 	public class AppSwitchNotAvailableException : BraintreeException { public AppSwitchNotAvailableException (string message) : base (message) { } }
 
-	/// <summary>The gateway's validation errors: its message, and the JSON it answered with.</summary>
-	public class ErrorWithResponse : Java.Lang.Exception {
-		internal readonly int StatusCode;
-		internal readonly string Response;
-		public ErrorWithResponse (int statusCode, string message, string response) : base (message) { StatusCode = statusCode; Response = response; }
-	}
+	/// <summary>An error the gateway answered with, carrying its message.</summary>
+	public class ErrorWithResponse : Java.Lang.Exception { public ErrorWithResponse (string message) : base (message) { } }
 }

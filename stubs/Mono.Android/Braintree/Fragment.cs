@@ -48,8 +48,8 @@ namespace com.braintreepayments.api.@internal {
 	}
 
 	public class BraintreeApiHttpClient {
-		internal readonly string Url, AccessToken;
-		internal BraintreeApiHttpClient (string url, string accessToken) { Url = url; AccessToken = accessToken; }
+		internal readonly string AccessToken;
+		internal BraintreeApiHttpClient (string accessToken) { AccessToken = accessToken; }
 	}
 }
 
@@ -126,7 +126,7 @@ namespace com.braintreepayments.api {
 			if (mBraintreeApiClient == null && configuration != null) {
 				var api = configuration.Section ("braintreeApi");
 				if (api.Has ("accessToken"))
-					mBraintreeApiClient = new BraintreeApiHttpClient (api.OptString ("url"), api.OptString ("accessToken"));
+					mBraintreeApiClient = new BraintreeApiHttpClient (api.OptString ("accessToken"));
 			}
 			return mBraintreeApiClient;
 		}

@@ -27,7 +27,7 @@ namespace StandIn {
 		{
 			if (authorization == null)
 				throw new com.braintreepayments.api.exceptions.AuthorizationException ("No authorization");
-			var json = new JSONObject (ConfigurationFile ().Replace ("{merchantId}", authorization.MerchantId));
+			var json = new JSONObject (ConfigurationFile ());
 			var own = json.OptJSONObject ("merchants")?.OptJSONObject (authorization.MerchantId);
 			json.Node.Remove ("merchants");
 			foreach (var setting in own?.Node.ToList () ?? new List<KeyValuePair<string, System.Text.Json.Nodes.JsonNode>> ())

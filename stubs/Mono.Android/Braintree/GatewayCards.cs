@@ -22,9 +22,6 @@ namespace StandIn {
 
 		static string NewNonce () => Guid.NewGuid ().ToString ();
 
-		static ErrorWithResponse Unprocessable (string message)
-			=> new ErrorWithResponse (422, message, new JSONObject ().Put ("error", new JSONObject ().Put ("message", message)).ToString ());
-
 		static bool Luhn (string number)
 		{
 			if (number == null || !Regex.IsMatch (number, "^[0-9]{12,19}$"))
@@ -56,21 +53,21 @@ namespace StandIn {
 		{
 			var number = card.OptString ("number");
 			if (!Luhn (number))
-				throw Unprocessable ("Credit card number is invalid");
+				throw new ErrorWithResponse ("Credit card number is invalid");
 			var month = card.OptString ("expirationMonth");
 			var year = card.OptString ("expirationYear");
 			if (month == "" || year == "")
-				throw Unprocessable ("Expiration date is required");
+				throw new ErrorWithResponse ("Expiration date is required");
 			if (!int.TryParse (month, out int m) || m < 1 || m > 12 || !int.TryParse (year, out int y) || (year.Length != 2 && year.Length != 4))
-				throw Unprocessable ("Expiration date is invalid");
+				throw new ErrorWithResponse ("Expiration date is invalid");
 			if (year.Length == 2)
 				y += 2000;
 			var now = DateTime.UtcNow;
 			if (y < now.Year || (y == now.Year && m < now.Month))
-				throw Unprocessable ("Expiration date is invalid");
+				throw new ErrorWithResponse ("Expiration date is invalid");
 			var cvv = card.OptString ("cvv");
 			if (cvv != "" && !Regex.IsMatch (cvv, CardType (number) == "American Express" ? "^[0-9]{4}$" : "^[0-9]{3}$"))
-				throw Unprocessable ("CVV must be 4 digits for American Express and 3 digits for other card types.");
+				throw new ErrorWithResponse ("CVV must be 4 digits for American Express and 3 digits for other card types.");
 		}
 
 		JSONObject Issue (string type, string description, JSONObject details, Authorization authorization)
@@ -96,7 +93,7 @@ namespace StandIn {
 				throw new AuthorizationException ("No authorization");
 			switch (apiPath) {
 			case "credit_cards":
-				var card = body.OptJSONObject ("creditCard") ?? throw Unprocessable ("Credit card is required");
+				var card = body.OptJSONObject ("creditCard") ?? throw new ErrorWithResponse ("Credit card is required");
 				CheckCard (card);
 				var unionPay = card.OptJSONObject ("options")?.OptJSONObject ("unionPayEnrollment");
 				if (unionPay != null)
@@ -127,9 +124,9 @@ namespace StandIn {
 			JSONObject card;
 			lock (nonces)
 				if (nonce == null || !nonces.TryGetValue (nonce, out card) || card.OptString ("type") != "CreditCard")
-					throw Unprocessable ("Unknown payment_method_nonce.");
+					throw new ErrorWithResponse ("Unknown payment_method_nonce.");
 			if (!decimal.TryParse (amount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var a) || a <= 0)
-				throw Unprocessable ("Amount is invalid");
+				throw new ErrorWithResponse ("Amount is invalid");
 			var acsUrl = "https://gateway.stand-in/3ds/acs?lookup=" + NewNonce ();
 			Page (acsUrl, () => {
 				var verified = Issue ("CreditCard", card.OptString ("description"), card.GetJSONObject ("details"), null);
@@ -156,9 +153,9 @@ namespace StandIn {
 			var e = body.GetJSONObject ("unionPayEnrollment");
 			var number = e.OptString ("number");
 			if (!Luhn (number) || !number.StartsWith ("62", StringComparison.Ordinal))
-				throw Unprocessable ("UnionPay card number is invalid");
+				throw new ErrorWithResponse ("UnionPay card number is invalid");
 			if (e.OptString ("mobileCountryCode") == "" || e.OptString ("mobileNumber") == "")
-				throw Unprocessable ("Mobile phone number is required");
+				throw new ErrorWithResponse ("Mobile phone number is required");
 			var id = NewNonce ();
 			var code = random.Next (100000, 1000000).ToString ();
 			lock (nonces) {
@@ -172,9 +169,9 @@ namespace StandIn {
 		{
 			lock (nonces)
 				if (!enrollments.TryGetValue (enrollment.OptString ("id"), out var known) || known.Enrollment.OptString ("number") != number)
-					throw Unprocessable ("UnionPay enrollment is invalid");
+					throw new ErrorWithResponse ("UnionPay enrollment is invalid");
 				else if (known.SmsCode != enrollment.OptString ("smsCode"))
-					throw Unprocessable ("SMS code is invalid");
+					throw new ErrorWithResponse ("SMS code is invalid");
 		}
 
 		void Page (string url, Func<string> approve)

@@ -31,7 +31,7 @@ namespace StandIn {
 			CheckAccess (api);
 			foreach (var field in new [] { "route_id", "order_id", "issuer", "amount", "currency", "redirect_url" })
 				if (body.OptString (field) == "")
-					throw Unprocessable ("iDEAL payment " + field + " is required");
+					throw new ErrorWithResponse ("iDEAL payment " + field + " is required");
 			var id = "idealpayment_" + Guid.NewGuid ().ToString ("N").Substring (0, 12);
 			var approvalUrl = "https://bank.stand-in/ideal/" + body.GetString ("issuer") + "?payment=" + id;
 			var data = new JSONObject ().Put ("id", id).Put ("short_id", id.Substring (13, 6)).Put ("status", "PENDING").Put ("approval_url", approvalUrl);
@@ -51,7 +51,7 @@ namespace StandIn {
 			CheckAccess (api);
 			lock (idealPayments)
 				if (id == null || !idealPayments.TryGetValue (id, out var data))
-					throw new ErrorWithResponse (404, "iDEAL payment " + id + " was not found", "{}");
+					throw new ErrorWithResponse ("iDEAL payment " + id + " was not found");
 				else
 					return new JSONObject ().Put ("data", new JSONObject (data.ToString ()));
 		}

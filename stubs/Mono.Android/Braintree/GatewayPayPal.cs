@@ -47,19 +47,18 @@ namespace StandIn {
 			};
 			if (billingAgreement) {
 				if (!configuration.Section ("paypal").OptBoolean ("billingAgreementsEnabled"))
-					throw Unprocessable ("Billing agreements are not enabled for this merchant");
+					throw new ErrorWithResponse ("Billing agreements are not enabled for this merchant");
 				return Open (new BillingAgreementRequest (), "agreements", payer, common.Prepend (("description", request.billingAgreementDescription)).ToArray ());
 			}
 			if (!decimal.TryParse (request.amount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var amount) || amount <= 0)
-				throw Unprocessable ("Amount is invalid");
+				throw new ErrorWithResponse ("Amount is invalid");
 			return Open (new CheckoutRequest (), "checkout", payer, common.Prepend (("amount", request.amount)).ToArray ());
 		}
 
 		/// <summary>The future-payments consent page, with the scopes the merchant asks for.</summary>
 		internal Request PayPalAuthorization (Authorization authorization, Configuration configuration, IList<string> scopes)
 		{
-			var request = new AuthorizationRequest { Scopes = scopes.ToList () };
-			return Open (request, "authorize", new JSONObject (), ("client_id", configuration.Section ("paypal").OptString ("clientId")), ("scope", string.Join (" ", scopes)));
+			return Open (new AuthorizationRequest (), "authorize", new JSONObject (), ("client_id", configuration.Section ("paypal").OptString ("clientId")), ("scope", string.Join (" ", scopes)));
 		}
 
 		JSONObject TokenizeAccount (Authorization authorization, string apiPath, JSONObject body)
@@ -71,17 +70,17 @@ namespace StandIn {
 				JSONObject payer;
 				lock (approvals)
 					if (token == null || !approvals.Remove (token, out payer))
-						throw Unprocessable ("PayPal account could not be verified: nothing was approved for this response");
+						throw new ErrorWithResponse ("PayPal account could not be verified: nothing was approved for this response");
 				var details = new JSONObject ().Put ("payerInfo", payer).Put ("email", payer.OptString ("email"));
 				return new JSONObject ().Put ("paypalAccounts", Issue ("PayPalAccount", "PayPal", details, authorization));
 			case "venmo_accounts":
 				var account = body.OptJSONObject ("venmoAccount");
 				if (string.IsNullOrEmpty (account?.OptString ("nonce")))
-					throw Unprocessable ("Venmo account nonce is required");
+					throw new ErrorWithResponse ("Venmo account nonce is required");
 				var username = account.OptString ("username");
 				return new JSONObject ().Put ("venmoAccounts", Issue ("VenmoAccount", username, new JSONObject ().Put ("username", username), authorization));
 			default:
-				throw new ErrorWithResponse (404, "Not found: " + apiPath, "{}");
+				throw new ErrorWithResponse ("Not found: " + apiPath);
 			}
 		}
 	}

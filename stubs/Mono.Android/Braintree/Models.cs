@@ -76,8 +76,6 @@ namespace com.braintreepayments.api.models {
 			dest.Write (recipientName); dest.Write (streetAddress); dest.Write (extendedAddress); dest.Write (locality);
 			dest.Write (region); dest.Write (postalCode); dest.Write (countryCodeAlpha2);
 		}
-
-		public override string ToString () => $"{recipientName} {streetAddress} {extendedAddress} {locality} {region} {postalCode} {countryCodeAlpha2}".Trim ();
 	}
 
 	public class PayPalRequest {
@@ -156,8 +154,6 @@ namespace com.braintreepayments.api.models {
 		protected bool isDefault;
 
 		[JavaMember ("getNonce", "()Ljava/lang/String;")] public string getNonce () => nonce;
-		[JavaMember ("getDescription", "()Ljava/lang/String;")] public string getDescription () => description;
-		[JavaMember ("isDefault", "()Z")] public bool isDefault_ () => isDefault;
 		[JavaMember ("getTypeLabel", "()Ljava/lang/String;")] public abstract string getTypeLabel ();
 		[JavaMember ("describeContents", "()I")] public int describeContents () => 0;
 
@@ -179,8 +175,6 @@ namespace com.braintreepayments.api.models {
 		{
 			dest.Write (nonce); dest.Write (description); dest.Write (isDefault);
 		}
-
-		public override string ToString () => getTypeLabel () + " " + description + " " + nonce;
 	}
 
 	public abstract class BraintreePaymentResult { }

@@ -25,7 +25,7 @@ namespace com.paypal.android.sdk.onetouch.core {
 
 	public class CheckoutRequest : Request { }
 	public class BillingAgreementRequest : Request { }
-	public class AuthorizationRequest : Request { internal List<string> Scopes = new List<string> (); }
+	public class AuthorizationRequest : Request { }
 }
 
 namespace com.braintreepayments.api.interfaces {
