@@ -29,6 +29,11 @@ namespace Android.Gms.Wallet {
 		/// <summary>Google Pay's answer: email, cardInfo (with its billingAddress), shippingAddress and paymentMethodToken.token.</summary>
 		public static PaymentData FromJson (string paymentDataJson) => new PaymentData (new JSONObject (paymentDataJson));
 		public string ToJson () => Json.ToString ();
+
+		const string Extra = "com.google.android.gms.wallet.PaymentData";
+		/// <summary>The Google Pay sheet's result intent carries the PaymentData, as Google Play services put it there.</summary>
+		public void PutIntoIntent (Android.Content.Intent intent) => intent.PutExtra (Extra, ToJson ());
+		public static PaymentData GetFromIntent (Android.Content.Intent intent) => intent?.GetStringExtra (Extra) is string json ? FromJson (json) : null;
 	}
 
 	[Register ("com/google/android/gms/wallet/FullWallet", DoNotGenerateAcw = true)]

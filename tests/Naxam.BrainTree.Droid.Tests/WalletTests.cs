@@ -92,6 +92,12 @@ namespace Naxam.BrainTree.Droid.Tests {
 			var (intent, requestCode) = shop.Activity.Started.Single ();
 			Assert.Equal ("com.braintreepayments.api.GooglePaymentActivity", intent.ClassName);
 			Assert.True (intent.HasExtra ("com.braintreepayments.api.EXTRA_PAYMENT_DATA_REQUEST"));
+			var sheet = new Android.Content.Intent ();
+			Paid (Token ("androidPayCards")).PutIntoIntent (sheet);
+			shop.Activity.DeliverActivityResult (requestCode, Result.Ok, sheet);
+			Assert.Equal ("wallet-nonce", Assert.IsType<GooglePaymentCardNonce> (Assert.Single (shop.Nonces.Nonces)).Nonce);
+			shop.Activity.DeliverActivityResult (requestCode, Result.Canceled, null);
+			Assert.Equal (13593, Assert.Single (shop.Cancels.RequestCodes));
 
 			var basic = new Shop (Authorizations.BasicMerchantKey);
 			basic.Activity.InstalledPackages.Add (GooglePlayServices);

@@ -312,6 +312,7 @@ namespace com.braintreepayments.api {
 			case ThreeDSecure.THREE_D_SECURE: ThreeDSecure.onActivityResult (this, resultCode, data); break;
 			case PayPal.PAYPAL: PayPal.onActivityResult (this, resultCode, data); break;
 			case Venmo.VENMO: Venmo.onActivityResult (this, resultCode, data); break;
+			case GooglePayment.GOOGLE_PAYMENT: GooglePayment.onActivityResult (this, resultCode, data); break;
 			}
 		}
 

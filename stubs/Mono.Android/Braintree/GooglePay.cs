@@ -335,5 +335,14 @@ namespace com.braintreepayments.api {
 				fragment.sendAnalyticsEvent ("google-payment.failed");
 			}
 		}
+
+		/// <summary>The Google Pay sheet's answer: its PaymentData is tokenized as <c>tokenize</c> does, or a cancel.</summary>
+		internal static void onActivityResult (BraintreeFragment fragment, int resultCode, Intent data)
+		{
+			if (resultCode == (int) Result.Ok)
+				tokenize (fragment, PaymentData.GetFromIntent (data));
+			else if (resultCode == (int) Result.Canceled)
+				fragment.postCancelCallback (GOOGLE_PAYMENT);
+		}
 	}
 }
