@@ -81,7 +81,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 
 			var read = IdealResult.FromJson ("{\"data\":{\"id\":\"idealpayment_1\",\"short_id\":\"abc123\",\"status\":\"COMPLETE\"}}");
 			Assert.Equal (("idealpayment_1", "abc123", "COMPLETE"), (read.Id, read.ShortId, read.Status));
-			var body = new JSONObject (new IdealRequest ().OrderId ("order-2").IssuerId ("RABONL2U").Amount ("1.00").Currency ("EUR").Build ("route-7", "app://return"));
+			var body = new JSONObject (new IdealRequest ().OrderId ("order-2").IssuerId ("RABONL2U").Amount ("1.00").Currency ("EUR").Build (redirectUrl: "app://return", routeId: "route-7"));
 			Assert.Equal (("route-7", "order-2", "RABONL2U", "app://return"),
 				(body.GetString ("route_id"), body.GetString ("order_id"), body.GetString ("issuer"), body.GetString ("redirect_url")));
 		}

@@ -55,6 +55,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Contains (listener, fragment.Listeners);
 
 			var configuration = Assert.Single (listener.Configurations);
+			Assert.Equal ("sandbox", new Org.Json.JSONObject (configuration.ToString ()).GetString ("environment"));
 			var venmo = configuration.PayWithVenmo;
 			Assert.Equal ("access_token$sandbox$venmo_merchant", venmo.AccessToken);
 			Assert.Equal ("venmo_merchant", venmo.MerchantId);

@@ -24,6 +24,14 @@ namespace Naxam.BrainTree.Droid.Tests {
 		static string Token (string key, string extra = "") => "{\"" + key + "\":[{\"type\":\"AndroidPayCard\",\"nonce\":\"wallet-nonce\",\"description\":\"ending in 11\"," +
 			"\"details\":{\"cardType\":\"Visa\",\"lastTwo\":\"11\",\"lastFour\":\"1111\"},\"binData\":{\"prepaid\":\"No\",\"debit\":\"Yes\"}" + extra + "}]}";
 
+		static T RoundTrip<T> (PaymentMethodNonce nonce, IParcelableCreator creator)
+		{
+			var parcel = Parcel.Obtain ();
+			nonce.WriteToParcel (parcel, ParcelableWriteFlags.None);
+			parcel.SetDataPosition (0);
+			return (T) (object) creator.CreateFromParcel (parcel);
+		}
+
 		static string Quoted (string json) => "\"" + json.Replace ("\\", "\\\\").Replace ("\"", "\\\"") + "\"";
 
 		const string Address = "{\"name\":\"Ada Lovelace\",\"address1\":\"1 Main Street\",\"locality\":\"Berlin\",\"postalCode\":\"10115\",\"countryCode\":\"DE\"}";
@@ -117,6 +125,9 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal ("ada@example.com", nonce.Email);
 			Assert.Equal (("Ada Lovelace", "Berlin"), (nonce.BillingAddress.Name, nonce.BillingAddress.Locality));
 			Assert.Contains ("\"debit\":\"Yes\"", nonce.BinData.ToString ());
+			var copy = RoundTrip<GooglePaymentCardNonce> (nonce, GooglePaymentCardNonce.Creator);
+			Assert.Equal (("wallet-nonce", "Visa", "1111", "ada@example.com", "Berlin"), (copy.Nonce, copy.CardType, copy.LastFour, copy.Email, copy.BillingAddress.Locality));
+			Assert.Equal (nonce.BinData.ToString (), copy.BinData.ToString ());
 
 			Assert.Equal ("1111", GooglePaymentCardNonce.FromJson (Token ("androidPayCards")).LastFour);
 			Assert.Equal ("10115", GooglePaymentCardNonce.FromPaymentData (Paid (Token ("androidPayCards"))).ShippingAddress.PostalCode);
@@ -138,6 +149,8 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal (("ada@example.com", "google-tx"), (nonce.Email, nonce.GoogleTransactionId));
 			Assert.Equal ("1 Main Street", nonce.ShippingAddress.Address1);
 			Assert.Null (nonce.Cart);
+			var copy = RoundTrip<AndroidPayCardNonce> (nonce, AndroidPayCardNonce.Creator);
+			Assert.Equal (("Visa", "11", "google-tx", "1 Main Street"), (copy.CardType, copy.LastTwo, copy.GoogleTransactionId, copy.ShippingAddress.Address1));
 
 			var cart = Cart.NewBuilder ().SetTotalPrice ("10.00").SetCurrencyCode ("EUR").Build ();
 			Assert.Equal ("10.00", AndroidPayCardNonce.FromFullWallet (wallet, cart).Cart.TotalPrice);
@@ -156,6 +169,8 @@ namespace Naxam.BrainTree.Droid.Tests {
 			Assert.Equal ("London", nonce.ShippingAddress.ToString ());
 			Assert.Equal ("ada@example.com", nonce.UserData.ToString ());
 			Assert.Contains ("\"prepaid\":\"No\"", nonce.BinData.ToString ());
+			var copy = RoundTrip<VisaCheckoutNonce> (nonce, VisaCheckoutNonce.Creator);
+			Assert.Equal (("Visa", "call-1", "Ada, Berlin", "ada@example.com"), (copy.CardType, copy.CallId, copy.BillingAddress.ToString (), copy.UserData.ToString ()));
 
 			var configurations = new ConfigurationListener ();
 			BraintreeFragment.NewInstance (new Activity (), Authorizations.TokenizationKey).AddListener (configurations);

@@ -55,7 +55,7 @@ namespace com.braintreepayments.api.models {
 
 	/// <summary>A client token: Base64 of a JSON with the authorization fingerprint and the configuration URL.</summary>
 	public sealed class ClientToken : Authorization {
-		static readonly Regex configUrl = new Regex ("^https?://[^/]*?(sandbox|production|development)?[^/]*/merchants/([^/]+)/client_api/v1/configuration");
+		static readonly Regex configUrl = new Regex ("^https?://(?:[^/]*?(sandbox|production|development))?[^/]*/merchants/([^/]+)/client_api/v1/configuration");
 		readonly string environment, merchantId;
 		internal readonly string AuthorizationFingerprint;
 

@@ -20,8 +20,10 @@ namespace StandIn {
 			return new StreamReader (stream).ReadToEnd ();
 		}
 
-		/// <summary>Analytics events received: the sending fragment's session id and the event's kind.</summary>
-		public IList<(string SessionId, string Kind)> AnalyticsEvents { get; } = new List<(string, string)> ();
+		readonly List<(string, string)> analyticsEvents = new List<(string, string)> ();
+
+		/// <summary>Analytics events received so far, a copy: the sending fragment's session id and the event's kind.</summary>
+		public IList<(string SessionId, string Kind)> AnalyticsEvents { get { lock (analyticsEvents) return analyticsEvents.ToList (); } }
 
 		internal JSONObject Configuration (Authorization authorization)
 		{
@@ -40,8 +42,8 @@ namespace StandIn {
 
 		internal void Analytics (BraintreeFragment fragment, string kind)
 		{
-			lock (AnalyticsEvents)
-				AnalyticsEvents.Add ((fragment.getSessionId (), kind));
+			lock (analyticsEvents)
+				analyticsEvents.Add ((fragment.getSessionId (), kind));
 		}
 	}
 }

@@ -106,6 +106,18 @@ namespace com.braintreepayments.api.models {
 			binData = BinData.From (entry);
 		}
 
+		protected void ReadCard (Parcel p)
+		{
+			ReadNonce (p);
+			cardType = (string) p.Read (); lastTwo = (string) p.Read (); lastFour = (string) p.Read (); binData = (BinData) p.Read ();
+		}
+
+		public override void writeToParcel (Parcel dest, int flags)
+		{
+			base.writeToParcel (dest, flags);
+			dest.Write (cardType); dest.Write (lastTwo); dest.Write (lastFour); dest.Write (binData);
+		}
+
 		[JavaMember ("getCardType", "()Ljava/lang/String;")] public string getCardType () => cardType;
 		[JavaMember ("getLastTwo", "()Ljava/lang/String;")] public string getLastTwo () => lastTwo;
 		[JavaMember ("getBinData", "()Lcom/braintreepayments/api/models/BinData;")] public BinData getBinData () => binData;
@@ -119,7 +131,14 @@ namespace com.braintreepayments.api.models {
 		public GooglePaymentCardNonce () { }
 
 		[JavaMember ("CREATOR", "Landroid/os/Parcelable$Creator;")]
-		public static readonly Creator CREATOR = new Creator (p => { var n = new GooglePaymentCardNonce (); n.ReadNonce (p); return n; });
+		public static readonly Creator CREATOR = new Creator (p => { var n = new GooglePaymentCardNonce (); n.ReadCard (p);
+			n.email = (string) p.Read (); n.billingAddress = (UserAddress) p.Read (); n.shippingAddress = (UserAddress) p.Read (); return n; });
+
+		public override void writeToParcel (Parcel dest, int flags)
+		{
+			base.writeToParcel (dest, flags);
+			dest.Write (email); dest.Write (billingAddress); dest.Write (shippingAddress);
+		}
 
 		[JavaMember ("fromJson", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/GooglePaymentCardNonce;")]
 		public static GooglePaymentCardNonce fromJson (string json)
@@ -156,7 +175,15 @@ namespace com.braintreepayments.api.models {
 		public AndroidPayCardNonce () { }
 
 		[JavaMember ("CREATOR", "Landroid/os/Parcelable$Creator;")]
-		public static readonly Creator CREATOR = new Creator (p => { var n = new AndroidPayCardNonce (); n.ReadNonce (p); return n; });
+		public static readonly Creator CREATOR = new Creator (p => { var n = new AndroidPayCardNonce (); n.ReadCard (p);
+			n.email = (string) p.Read (); n.googleTransactionId = (string) p.Read (); n.billingAddress = (UserAddress) p.Read ();
+			n.shippingAddress = (UserAddress) p.Read (); n.cart = (Cart) p.Read (); return n; });
+
+		public override void writeToParcel (Parcel dest, int flags)
+		{
+			base.writeToParcel (dest, flags);
+			dest.Write (email); dest.Write (googleTransactionId); dest.Write (billingAddress); dest.Write (shippingAddress); dest.Write (cart);
+		}
 
 		[JavaMember ("fromJson", "(Ljava/lang/String;)Lcom/braintreepayments/api/models/AndroidPayCardNonce;")]
 		public static AndroidPayCardNonce fromJson (string json)
@@ -213,7 +240,18 @@ namespace com.braintreepayments.api.models {
 		public VisaCheckoutNonce () { }
 
 		[JavaMember ("<init>", "(Landroid/os/Parcel;)V")]
-		public VisaCheckoutNonce (Parcel p) { ReadNonce (p); }
+		public VisaCheckoutNonce (Parcel p)
+		{
+			ReadCard (p);
+			callId = (string) p.Read (); billingAddress = (VisaCheckoutAddress) p.Read ();
+			shippingAddress = (VisaCheckoutAddress) p.Read (); userData = (VisaCheckoutUserData) p.Read ();
+		}
+
+		public override void writeToParcel (Parcel dest, int flags)
+		{
+			base.writeToParcel (dest, flags);
+			dest.Write (callId); dest.Write (billingAddress); dest.Write (shippingAddress); dest.Write (userData);
+		}
 
 		[JavaMember ("CREATOR", "Landroid/os/Parcelable$Creator;")]
 		public static readonly Creator CREATOR = new Creator (p => new VisaCheckoutNonce (p));

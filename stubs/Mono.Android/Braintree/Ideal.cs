@@ -34,9 +34,9 @@ namespace com.braintreepayments.api.models {
 		public IdealRequest currency_ (string v) { currency = v; return this; }
 
 		[JavaMember ("build", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;")]
-		public string build (string routeId, string returnUrl) => new JSONObject ().Put ("route_id", routeId ?? "")
+		public string build (string redirectUrl, string routeId) => new JSONObject ().Put ("route_id", routeId ?? "")
 			.Put ("order_id", orderId ?? "").Put ("issuer", issuerId ?? "").Put ("amount", amount ?? "")
-			.Put ("currency", currency ?? "").Put ("redirect_url", returnUrl ?? "").ToString ();
+			.Put ("currency", currency ?? "").Put ("redirect_url", redirectUrl ?? "").ToString ();
 	}
 
 	public class IdealResult : BraintreePaymentResult {
@@ -106,7 +106,7 @@ namespace com.braintreepayments.api {
 		public static void startPayment (BraintreeFragment fragment, IdealRequest request, object listener)
 			=> IfEnabled (fragment, (c, api) => {
 				var returnUrl = "com.braintreepayments.api.braintree://ideal-redirect";
-				var body = new JSONObject ((string) Vm.Call (request, "build", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", c.Section ("ideal").OptString ("routeId"), returnUrl));
+				var body = new JSONObject ((string) Vm.Call (request, "build", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", returnUrl, c.Section ("ideal").OptString ("routeId")));
 				var payment = fragment.Gateway.IdealPayment (api, body);
 				var result = IdealResult.fromJson (payment.ToString ());
 				fragment.State [IDEAL_RESULT_ID] = result.getId ();
