@@ -24,12 +24,12 @@ namespace Naxam.BrainTree.Droid.Tests {
 		static string Token (string key, string extra = "") => "{\"" + key + "\":[{\"type\":\"AndroidPayCard\",\"nonce\":\"wallet-nonce\",\"description\":\"ending in 11\"," +
 			"\"details\":{\"cardType\":\"Visa\",\"lastTwo\":\"11\",\"lastFour\":\"1111\"},\"binData\":{\"prepaid\":\"No\",\"debit\":\"Yes\"}" + extra + "}]}";
 
-		static T RoundTrip<T> (PaymentMethodNonce nonce, IParcelableCreator creator)
+		static T RoundTrip<T> (PaymentMethodNonce nonce, IParcelableCreator creator) where T : PaymentMethodNonce
 		{
 			var parcel = Parcel.Obtain ();
 			nonce.WriteToParcel (parcel, ParcelableWriteFlags.None);
 			parcel.SetDataPosition (0);
-			return (T) (object) creator.CreateFromParcel (parcel);
+			return (T) creator.CreateFromParcel (parcel);
 		}
 
 		static string Quoted (string json) => "\"" + json.Replace ("\\", "\\\\").Replace ("\"", "\\\"") + "\"";
