@@ -20,6 +20,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 
 	public class WalletTests {
 		const string GooglePlayServices = "com.google.android.gms";
+		const int GooglePaymentRequestCode = 13593;
 
 		static string Token (string key, string extra = "") => "{\"" + key + "\":[{\"type\":\"AndroidPayCard\",\"nonce\":\"wallet-nonce\",\"description\":\"ending in 11\"," +
 			"\"details\":{\"cardType\":\"Visa\",\"lastTwo\":\"11\",\"lastFour\":\"1111\"},\"binData\":{\"prepaid\":\"No\",\"debit\":\"Yes\"}" + extra + "}]}";
@@ -105,7 +106,7 @@ namespace Naxam.BrainTree.Droid.Tests {
 			shop.Activity.DeliverActivityResult (requestCode, Result.Ok, sheet);
 			Assert.Equal ("wallet-nonce", Assert.IsType<GooglePaymentCardNonce> (Assert.Single (shop.Nonces.Nonces)).Nonce);
 			shop.Activity.DeliverActivityResult (requestCode, Result.Canceled, null);
-			Assert.Equal (13593, Assert.Single (shop.Cancels.RequestCodes));
+			Assert.Equal (GooglePaymentRequestCode, Assert.Single (shop.Cancels.RequestCodes));
 
 			var basic = new Shop (Authorizations.BasicMerchantKey);
 			basic.Activity.InstalledPackages.Add (GooglePlayServices);
